@@ -6,14 +6,14 @@ namespace ItemInventoryMod
     public class FullNameListIDClassTests
     {
         [Fact]
-        public void ComboBoxShowsFullNameAndGivesBackListID()
+        public void ComboBoxShowsFullNameAndGivesListID()
         {
             ComboBox combo = new ComboBox();
-            combo.Items.Add(new FullNameListIDClass { FullName = "Parts:Bolt", ListID = "80000001" });
-            combo.Items.Add(new FullNameListIDClass { FullName = "Parts:Nut", ListID = "80000002" });
+            combo.Items.Add(new FullNameListIDClass { FullName = "Bolt", ListID = "1" });
+            combo.Items.Add(new FullNameListIDClass { FullName = "Nut", ListID = "2" });
             combo.SelectedIndex = 1;
-            Assert.Equal("Parts:Nut", combo.Text);
-            Assert.Equal("80000002", ((FullNameListIDClass)combo.SelectedItem).ListID);
+            Assert.Equal("Nut", combo.Text);
+            Assert.Equal("2", ((FullNameListIDClass)combo.SelectedItem).ListID);
             Assert.Null(new FullNameListIDClass().ToString());
         }
     }
